@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.Management.Deployment.PackageCatalogReference obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Management.Deployment.PackageCatalogReference>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.Management.Deployment.IPackageCatalogReferenceMethods.IID, true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageCatalogReference obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageCatalogReferenceMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageCatalogReference obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageCatalogReferenceMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -51,7 +51,7 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.Management.Deployment.PackageInstallerInfo obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Management.Deployment.PackageInstallerInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInfoMethods.IID, true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageInstallerInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInfoMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageInstallerInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInfoMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -91,7 +91,7 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.Management.Deployment.PackageInstallerInstalledStatus obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Management.Deployment.PackageInstallerInstalledStatus>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInstalledStatusMethods.IID, true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageInstallerInstalledStatus obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInstalledStatusMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageInstallerInstalledStatus obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageInstallerInstalledStatusMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -131,7 +131,7 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.Management.Deployment.PackageManager obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Management.Deployment.PackageManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.Management.Deployment.IPackageManagerMethods.IID, true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageManagerMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageManager obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageManagerMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -171,7 +171,7 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.Management.Deployment.PackageManagerSettings obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Management.Deployment.PackageManagerSettings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.Management.Deployment.IPackageManagerSettingsMethods.IID, true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageManagerSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageManagerSettingsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Management.Deployment.PackageManagerSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, ABI.Microsoft.Management.Deployment.IPackageManagerSettingsMethods.IID, true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 

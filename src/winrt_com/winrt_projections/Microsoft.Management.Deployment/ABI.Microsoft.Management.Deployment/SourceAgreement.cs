@@ -21,4 +21,13 @@ namespace ABI.Microsoft.Management.Deployment
         public static unsafe void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
     }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class SourceAgreementRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::Microsoft.Management.Deployment.SourceAgreement(inspectable.ObjRef);
+        }
+    }
 }
