@@ -11,7 +11,8 @@ namespace winrt_com.Tests
     // Starts the stand-ins as DOTNET_STARTUP_HOOKS does for the program, and hands out package managers.
     internal static class StandIn
     {
-        static StandIn() => StartupHook.Initialize();
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Start() => StartupHook.Initialize();
 
         // A PackageManager over the stand-in's sample catalog.json, or over the JSON given.
         public static PackageManager Manager(string catalogJson = null)
