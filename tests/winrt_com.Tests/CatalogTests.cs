@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.Management.Deployment;
 using Xunit;
 
@@ -26,7 +27,7 @@ namespace winrt_com.Tests
         }
 
         [Fact]
-        public void ConnectsToACatalogWithAgreementsOnlyOnceTheyAreAccepted()
+        public async Task ConnectsToACatalogWithAgreementsOnlyOnceTheyAreAccepted()
         {
             var reference = StandIn.Manager().GetPackageCatalogByName("msstore");
 
@@ -35,7 +36,7 @@ namespace winrt_com.Tests
             Assert.Equal(ConnectResultStatus.SourceAgreementsNotAccepted, refused.Status);
             Assert.Null(refused.PackageCatalog);
             reference.AcceptSourceAgreements = true;
-            Assert.Equal(ConnectResultStatus.Ok, reference.ConnectAsync().AsTask().Result.Status);
+            Assert.Equal(ConnectResultStatus.Ok, (await reference.ConnectAsync()).Status);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.Management.Deployment;
 using Xunit;
 
@@ -100,12 +101,12 @@ namespace winrt_com.Tests
         }
 
         [Fact]
-        public void SearchesAsynchronously()
+        public async Task SearchesAsynchronously()
         {
             var options = new FindPackagesOptions();
             options.Selectors.Add(Filter(PackageMatchField.Tag, PackageFieldMatchOption.Equals, "sync"));
 
-            var result = Winget().FindPackagesAsync(options).AsTask().Result;
+            var result = await Winget().FindPackagesAsync(options);
 
             Assert.Equal("Tailspin.Sync", Assert.Single(result.Matches).CatalogPackage.Id);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.Management.Deployment;
 using Xunit;
 
@@ -31,11 +32,11 @@ namespace winrt_com.Tests
         }
 
         [Fact]
-        public void AMissingInstallFolderFailsTheCheckThatWasAskedFor()
+        public async Task AMissingInstallFolderFailsTheCheckThatWasAskedFor()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
-            var result = Installed(folder).CheckInstalledStatusAsync(InstalledStatusType.DefaultInstallLocation).AsTask().Result;
+            var result = await Installed(folder).CheckInstalledStatusAsync(InstalledStatusType.DefaultInstallLocation);
 
             var status = Assert.Single(Assert.Single(result.PackageInstalledStatus).InstallerInstalledStatus);
             Assert.Equal((InstalledStatusType.DefaultInstallLocation, folder), (status.Type, status.Path));
@@ -43,11 +44,11 @@ namespace winrt_com.Tests
         }
 
         [Fact]
-        public void APackageThatIsNotInstalledHasNoInstalledStatus()
+        public async Task APackageThatIsNotInstalledHasNoInstalledStatus()
         {
             var package = StandIn.Find(StandIn.Manager(), "winget", "Woodgrove.Terminal");
 
-            var result = package.CheckInstalledStatusAsync().AsTask().Result;
+            var result = await package.CheckInstalledStatusAsync();
 
             Assert.Equal(CheckInstalledStatusResultStatus.Ok, result.Status);
             Assert.Empty(result.PackageInstalledStatus);
