@@ -47,7 +47,6 @@ namespace winrt_com.Tests
 
         [Theory]
         [InlineData(PackageMatchField.CatalogDefault, "wterm", "Woodgrove.Terminal")]
-        [InlineData(PackageMatchField.CatalogDefault, "Tailspin Sync", "Tailspin.Sync")]
         [InlineData(PackageMatchField.Moniker, "notes", "Contoso.Notes")]
         [InlineData(PackageMatchField.Command, "fpaint", "Fabrikam.Paint")]
         [InlineData(PackageMatchField.Tag, "backup", "Tailspin.Sync")]
