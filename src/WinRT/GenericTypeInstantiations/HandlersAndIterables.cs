@@ -12,7 +12,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_RepairResult__Microsoft_Management_Deployment_RepairProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.RepairResult, nint, global::Microsoft.Management.Deployment.RepairProgress, global::Microsoft.Management.Deployment.RepairProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.RepairResult, global::Microsoft.Management.Deployment.RepairProgress>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.RepairResult, nint, global::Microsoft.Management.Deployment.RepairProgress, global::Microsoft.Management.Deployment.RepairProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.RepairResult, global::Microsoft.Management.Deployment.RepairProgress>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -46,7 +46,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperation_1_Microsoft_Management_Deployment_FindPackagesResult.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.FindPackagesResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.FindPackagesResult>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.FindPackagesResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.FindPackagesResult>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -68,7 +68,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_UninstallResult__Microsoft_Management_Deployment_UninstallProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.UninstallResult, nint, global::Microsoft.Management.Deployment.UninstallProgress, global::Microsoft.Management.Deployment.UninstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.UninstallResult, nint, global::Microsoft.Management.Deployment.UninstallProgress, global::Microsoft.Management.Deployment.UninstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -96,7 +96,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_DownloadResult__Microsoft_Management_Deployment_PackageDownloadProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.DownloadResult, nint, global::Microsoft.Management.Deployment.PackageDownloadProgress, global::Microsoft.Management.Deployment.PackageDownloadProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.DownloadResult, nint, global::Microsoft.Management.Deployment.PackageDownloadProgress, global::Microsoft.Management.Deployment.PackageDownloadProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -130,7 +130,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_InstallResult__Microsoft_Management_Deployment_InstallProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.InstallResult, nint, global::Microsoft.Management.Deployment.InstallProgress, global::Microsoft.Management.Deployment.InstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationWithProgressCompletedHandlerMethods<global::Microsoft.Management.Deployment.InstallResult, nint, global::Microsoft.Management.Deployment.InstallProgress, global::Microsoft.Management.Deployment.InstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -176,7 +176,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperation_1_Microsoft_Management_Deployment_ConnectResult.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.ConnectResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.ConnectResult>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.ConnectResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.ConnectResult>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -198,7 +198,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperation_1_Microsoft_Management_Deployment_CheckInstalledStatusResult.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.CheckInstalledStatusResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.CheckInstalledStatusResult>>.FromAbi((nint)asyncInfo), asyncStatus);
+                ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.Management.Deployment.CheckInstalledStatusResult, nint>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.Management.Deployment.CheckInstalledStatusResult>>.FromAbi(asyncInfo), asyncStatus);
             }
             catch (global::System.Exception __exception__)
             {
@@ -274,7 +274,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_InstallResult__Microsoft_Management_Deployment_InstallProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.InstallResult, nint, global::Microsoft.Management.Deployment.InstallProgress, global::Microsoft.Management.Deployment.InstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress>>.FromAbi((nint)asyncInfo), progressInfo);
+                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.InstallResult, nint, global::Microsoft.Management.Deployment.InstallProgress, global::Microsoft.Management.Deployment.InstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress>>.FromAbi(asyncInfo), progressInfo);
             }
             catch (global::System.Exception __exception__)
             {
@@ -308,7 +308,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_UninstallResult__Microsoft_Management_Deployment_UninstallProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.UninstallResult, nint, global::Microsoft.Management.Deployment.UninstallProgress, global::Microsoft.Management.Deployment.UninstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress>>.FromAbi((nint)asyncInfo), progressInfo);
+                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.UninstallResult, nint, global::Microsoft.Management.Deployment.UninstallProgress, global::Microsoft.Management.Deployment.UninstallProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress>>.FromAbi(asyncInfo), progressInfo);
             }
             catch (global::System.Exception __exception__)
             {
@@ -342,7 +342,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_RepairResult__Microsoft_Management_Deployment_RepairProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.RepairResult, nint, global::Microsoft.Management.Deployment.RepairProgress, global::Microsoft.Management.Deployment.RepairProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.RepairResult, global::Microsoft.Management.Deployment.RepairProgress>>.FromAbi((nint)asyncInfo), progressInfo);
+                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.RepairResult, nint, global::Microsoft.Management.Deployment.RepairProgress, global::Microsoft.Management.Deployment.RepairProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.RepairResult, global::Microsoft.Management.Deployment.RepairProgress>>.FromAbi(asyncInfo), progressInfo);
             }
             catch (global::System.Exception __exception__)
             {
@@ -376,7 +376,7 @@ namespace WinRT.GenericTypeInstantiations
             Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_DownloadResult__Microsoft_Management_Deployment_PackageDownloadProgress.EnsureInitialized();
             try
             {
-                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.DownloadResult, nint, global::Microsoft.Management.Deployment.PackageDownloadProgress, global::Microsoft.Management.Deployment.PackageDownloadProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress>>.FromAbi((nint)asyncInfo), progressInfo);
+                ABI.Windows.Foundation.AsyncOperationProgressHandlerMethods<global::Microsoft.Management.Deployment.DownloadResult, nint, global::Microsoft.Management.Deployment.PackageDownloadProgress, global::Microsoft.Management.Deployment.PackageDownloadProgress>.Abi_Invoke(thisPtr, MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress>>.FromAbi(asyncInfo), progressInfo);
             }
             catch (global::System.Exception __exception__)
             {

@@ -8,354 +8,354 @@ namespace Microsoft.Management.Deployment
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum AuthenticationMode : int
     {
-        Interactive = unchecked((int)0),
-        SilentPreferred = unchecked((int)1),
-        Silent = unchecked((int)2),
+        Interactive = 0,
+        SilentPreferred = 1,
+        Silent = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum AuthenticationType : int
     {
-        Unknown = unchecked((int)0),
-        None = unchecked((int)1),
-        MicrosoftEntraId = unchecked((int)2),
+        Unknown = 0,
+        None = 1,
+        MicrosoftEntraId = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum CheckInstalledStatusResultStatus : int
     {
-        Ok = unchecked((int)0),
-        InternalError = unchecked((int)1),
+        Ok = 0,
+        InternalError = 1,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum CompareResult : int
     {
-        Unknown = unchecked((int)0),
-        Lesser = unchecked((int)1),
-        Equal = unchecked((int)2),
-        Greater = unchecked((int)3),
+        Unknown = 0,
+        Lesser = 1,
+        Equal = 2,
+        Greater = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum CompositeSearchBehavior : int
     {
-        LocalCatalogs = unchecked((int)0),
-        RemotePackagesFromRemoteCatalogs = unchecked((int)1),
-        RemotePackagesFromAllCatalogs = unchecked((int)2),
-        AllCatalogs = unchecked((int)3),
+        LocalCatalogs = 0,
+        RemotePackagesFromRemoteCatalogs = 1,
+        RemotePackagesFromAllCatalogs = 2,
+        AllCatalogs = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum ConnectResultStatus : int
     {
-        Ok = unchecked((int)0),
-        CatalogError = unchecked((int)1),
-        SourceAgreementsNotAccepted = unchecked((int)2),
+        Ok = 0,
+        CatalogError = 1,
+        SourceAgreementsNotAccepted = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum DownloadResultStatus : int
     {
-        Ok = unchecked((int)0),
-        BlockedByPolicy = unchecked((int)1),
-        CatalogError = unchecked((int)2),
-        InternalError = unchecked((int)3),
-        InvalidOptions = unchecked((int)4),
-        DownloadError = unchecked((int)5),
-        ManifestError = unchecked((int)6),
-        NoApplicableInstallers = unchecked((int)7),
-        PackageAgreementsNotAccepted = unchecked((int)8),
+        Ok = 0,
+        BlockedByPolicy = 1,
+        CatalogError = 2,
+        InternalError = 3,
+        InvalidOptions = 4,
+        DownloadError = 5,
+        ManifestError = 6,
+        NoApplicableInstallers = 7,
+        PackageAgreementsNotAccepted = 8,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum ElevationRequirement : int
     {
-        Unknown = unchecked((int)0),
-        ElevationRequired = unchecked((int)1),
-        ElevationProhibited = unchecked((int)2),
-        ElevatesSelf = unchecked((int)3),
+        Unknown = 0,
+        ElevationRequired = 1,
+        ElevationProhibited = 2,
+        ElevatesSelf = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum FindPackagesResultStatus : int
     {
-        Ok = unchecked((int)0),
-        BlockedByPolicy = unchecked((int)1),
-        CatalogError = unchecked((int)2),
-        InternalError = unchecked((int)3),
-        InvalidOptions = unchecked((int)4),
-        AuthenticationError = unchecked((int)5),
-        AccessDenied = unchecked((int)6),
+        Ok = 0,
+        BlockedByPolicy = 1,
+        CatalogError = 2,
+        InternalError = 3,
+        InvalidOptions = 4,
+        AuthenticationError = 5,
+        AccessDenied = 6,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum IconFileType : int
     {
-        Unknown = unchecked((int)0),
-        Jpeg = unchecked((int)1),
-        Png = unchecked((int)2),
-        Ico = unchecked((int)3),
+        Unknown = 0,
+        Jpeg = 1,
+        Png = 2,
+        Ico = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum IconResolution : int
     {
-        Custom = unchecked((int)0),
-        Square16 = unchecked((int)1),
-        Square20 = unchecked((int)2),
-        Square24 = unchecked((int)3),
-        Square30 = unchecked((int)4),
-        Square32 = unchecked((int)5),
-        Square36 = unchecked((int)6),
-        Square40 = unchecked((int)7),
-        Square48 = unchecked((int)8),
-        Square60 = unchecked((int)9),
-        Square64 = unchecked((int)10),
-        Square72 = unchecked((int)11),
-        Square80 = unchecked((int)12),
-        Square96 = unchecked((int)13),
-        Square256 = unchecked((int)14),
+        Custom = 0,
+        Square16 = 1,
+        Square20 = 2,
+        Square24 = 3,
+        Square30 = 4,
+        Square32 = 5,
+        Square36 = 6,
+        Square40 = 7,
+        Square48 = 8,
+        Square60 = 9,
+        Square64 = 10,
+        Square72 = 11,
+        Square80 = 12,
+        Square96 = 13,
+        Square256 = 14,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum IconTheme : int
     {
-        Unknown = unchecked((int)0),
-        Default = unchecked((int)1),
-        Light = unchecked((int)2),
-        Dark = unchecked((int)3),
-        HighContrast = unchecked((int)4),
+        Unknown = 0,
+        Default = 1,
+        Light = 2,
+        Dark = 3,
+        HighContrast = 4,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum InstallResultStatus : int
     {
-        Ok = unchecked((int)0),
-        BlockedByPolicy = unchecked((int)1),
-        CatalogError = unchecked((int)2),
-        InternalError = unchecked((int)3),
-        InvalidOptions = unchecked((int)4),
-        DownloadError = unchecked((int)5),
-        InstallError = unchecked((int)6),
-        ManifestError = unchecked((int)7),
-        NoApplicableInstallers = unchecked((int)8),
-        NoApplicableUpgrade = unchecked((int)9),
-        PackageAgreementsNotAccepted = unchecked((int)10),
+        Ok = 0,
+        BlockedByPolicy = 1,
+        CatalogError = 2,
+        InternalError = 3,
+        InvalidOptions = 4,
+        DownloadError = 5,
+        InstallError = 6,
+        ManifestError = 7,
+        NoApplicableInstallers = 8,
+        NoApplicableUpgrade = 9,
+        PackageAgreementsNotAccepted = 10,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     [global::System.FlagsAttribute]
     public enum InstalledStatusType : uint
     {
-        None = unchecked((uint)0),
-        AppsAndFeaturesEntry = unchecked((uint)1),
-        AppsAndFeaturesEntryInstallLocation = unchecked((uint)2),
-        AppsAndFeaturesEntryInstallLocationFile = unchecked((uint)4),
-        DefaultInstallLocation = unchecked((uint)8),
-        DefaultInstallLocationFile = unchecked((uint)16),
-        AllAppsAndFeaturesEntryChecks = unchecked((uint)7),
-        AllDefaultInstallLocationChecks = unchecked((uint)24),
-        AllChecks = unchecked((uint)31),
+        None = 0,
+        AppsAndFeaturesEntry = 1,
+        AppsAndFeaturesEntryInstallLocation = 2,
+        AppsAndFeaturesEntryInstallLocationFile = 4,
+        DefaultInstallLocation = 8,
+        DefaultInstallLocationFile = 16,
+        AllAppsAndFeaturesEntryChecks = 7,
+        AllDefaultInstallLocationChecks = 24,
+        AllChecks = 31,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum LocalPackageCatalog : int
     {
-        InstalledPackages = unchecked((int)0),
-        InstallingPackages = unchecked((int)1),
+        InstalledPackages = 0,
+        InstallingPackages = 1,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageCatalogOrigin : int
     {
-        Predefined = unchecked((int)0),
-        User = unchecked((int)1),
+        Predefined = 0,
+        User = 1,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageCatalogTrustLevel : int
     {
-        None = unchecked((int)0),
-        Trusted = unchecked((int)1),
+        None = 0,
+        Trusted = 1,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageDownloadProgressState : int
     {
-        Queued = unchecked((int)0),
-        Downloading = unchecked((int)1),
-        Finished = unchecked((int)2),
+        Queued = 0,
+        Downloading = 1,
+        Finished = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageFieldMatchOption : int
     {
-        Equals = unchecked((int)0),
-        EqualsCaseInsensitive = unchecked((int)1),
-        StartsWithCaseInsensitive = unchecked((int)2),
-        ContainsCaseInsensitive = unchecked((int)3),
+        Equals = 0,
+        EqualsCaseInsensitive = 1,
+        StartsWithCaseInsensitive = 2,
+        ContainsCaseInsensitive = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageInstallMode : int
     {
-        Default = unchecked((int)0),
-        Silent = unchecked((int)1),
-        Interactive = unchecked((int)2),
+        Default = 0,
+        Silent = 1,
+        Interactive = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageInstallProgressState : int
     {
-        Queued = unchecked((int)0),
-        Downloading = unchecked((int)1),
-        Installing = unchecked((int)2),
-        PostInstall = unchecked((int)3),
-        Finished = unchecked((int)4),
+        Queued = 0,
+        Downloading = 1,
+        Installing = 2,
+        PostInstall = 3,
+        Finished = 4,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageInstallScope : int
     {
-        Any = unchecked((int)0),
-        User = unchecked((int)1),
-        System = unchecked((int)2),
-        UserOrUnknown = unchecked((int)3),
-        SystemOrUnknown = unchecked((int)4),
+        Any = 0,
+        User = 1,
+        System = 2,
+        UserOrUnknown = 3,
+        SystemOrUnknown = 4,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageInstallerScope : int
     {
-        Unknown = unchecked((int)0),
-        User = unchecked((int)1),
-        System = unchecked((int)2),
+        Unknown = 0,
+        User = 1,
+        System = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageInstallerType : int
     {
-        Unknown = unchecked((int)0),
-        Inno = unchecked((int)1),
-        Wix = unchecked((int)2),
-        Msi = unchecked((int)3),
-        Nullsoft = unchecked((int)4),
-        Zip = unchecked((int)5),
-        Msix = unchecked((int)6),
-        Exe = unchecked((int)7),
-        Burn = unchecked((int)8),
-        MSStore = unchecked((int)9),
-        Portable = unchecked((int)10),
+        Unknown = 0,
+        Inno = 1,
+        Wix = 2,
+        Msi = 3,
+        Nullsoft = 4,
+        Zip = 5,
+        Msix = 6,
+        Exe = 7,
+        Burn = 8,
+        MSStore = 9,
+        Portable = 10,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageMatchField : int
     {
-        CatalogDefault = unchecked((int)0),
-        Id = unchecked((int)1),
-        Name = unchecked((int)2),
-        Moniker = unchecked((int)3),
-        Command = unchecked((int)4),
-        Tag = unchecked((int)5),
-        PackageFamilyName = unchecked((int)6),
-        ProductCode = unchecked((int)7),
+        CatalogDefault = 0,
+        Id = 1,
+        Name = 2,
+        Moniker = 3,
+        Command = 4,
+        Tag = 5,
+        PackageFamilyName = 6,
+        ProductCode = 7,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageRepairMode : int
     {
-        Default = unchecked((int)0),
-        Silent = unchecked((int)1),
-        Interactive = unchecked((int)2),
+        Default = 0,
+        Silent = 1,
+        Interactive = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageRepairProgressState : int
     {
-        Queued = unchecked((int)0),
-        Repairing = unchecked((int)1),
-        PostRepair = unchecked((int)2),
-        Finished = unchecked((int)3),
+        Queued = 0,
+        Repairing = 1,
+        PostRepair = 2,
+        Finished = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageRepairScope : int
     {
-        Any = unchecked((int)0),
-        User = unchecked((int)1),
-        System = unchecked((int)2),
+        Any = 0,
+        User = 1,
+        System = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageUninstallMode : int
     {
-        Default = unchecked((int)0),
-        Silent = unchecked((int)1),
-        Interactive = unchecked((int)2),
+        Default = 0,
+        Silent = 1,
+        Interactive = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageUninstallProgressState : int
     {
-        Queued = unchecked((int)0),
-        Uninstalling = unchecked((int)1),
-        PostUninstall = unchecked((int)2),
-        Finished = unchecked((int)3),
+        Queued = 0,
+        Uninstalling = 1,
+        PostUninstall = 2,
+        Finished = 3,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageUninstallScope : int
     {
-        Any = unchecked((int)0),
-        User = unchecked((int)1),
-        System = unchecked((int)2),
+        Any = 0,
+        User = 1,
+        System = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PackageVersionMetadataField : int
     {
-        InstallerType = unchecked((int)0),
-        InstalledScope = unchecked((int)1),
-        InstalledLocation = unchecked((int)2),
-        StandardUninstallCommand = unchecked((int)3),
-        SilentUninstallCommand = unchecked((int)4),
-        PublisherDisplayName = unchecked((int)5),
+        InstallerType = 0,
+        InstalledScope = 1,
+        InstalledLocation = 2,
+        StandardUninstallCommand = 3,
+        SilentUninstallCommand = 4,
+        PublisherDisplayName = 5,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum PredefinedPackageCatalog : int
     {
-        OpenWindowsCatalog = unchecked((int)0),
-        MicrosoftStore = unchecked((int)1),
-        DesktopFrameworks = unchecked((int)2),
+        OpenWindowsCatalog = 0,
+        MicrosoftStore = 1,
+        DesktopFrameworks = 2,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum RepairResultStatus : int
     {
-        Ok = unchecked((int)0),
-        BlockedByPolicy = unchecked((int)1),
-        CatalogError = unchecked((int)2),
-        DownloadError = unchecked((int)3),
-        InternalError = unchecked((int)4),
-        InvalidOptions = unchecked((int)5),
-        RepairError = unchecked((int)6),
-        ManifestError = unchecked((int)7),
-        NoApplicableRepairer = unchecked((int)8),
-        PackageAgreementsNotAccepted = unchecked((int)9),
+        Ok = 0,
+        BlockedByPolicy = 1,
+        CatalogError = 2,
+        DownloadError = 3,
+        InternalError = 4,
+        InvalidOptions = 5,
+        RepairError = 6,
+        ManifestError = 7,
+        NoApplicableRepairer = 8,
+        PackageAgreementsNotAccepted = 9,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]
     public enum UninstallResultStatus : int
     {
-        Ok = unchecked((int)0),
-        BlockedByPolicy = unchecked((int)1),
-        CatalogError = unchecked((int)2),
-        InternalError = unchecked((int)3),
-        InvalidOptions = unchecked((int)4),
-        UninstallError = unchecked((int)5),
-        ManifestError = unchecked((int)6),
+        Ok = 0,
+        BlockedByPolicy = 1,
+        CatalogError = 2,
+        InternalError = 3,
+        InvalidOptions = 4,
+        UninstallError = 5,
+        ManifestError = 6,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.Management.Deployment")]

@@ -86,21 +86,21 @@ namespace ABI.Microsoft.Management.Deployment
             }
         }
 
-        public static unsafe global::Microsoft.Management.Deployment.PackageVersionInfo GetPackageVersionInfo(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.PackageVersionId versionkey)
+        public static unsafe global::Microsoft.Management.Deployment.PackageVersionInfo GetPackageVersionInfo(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.PackageVersionId versionKey)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __versionkey = default;
+            global::WinRT.ObjectReferenceValue __versionKey = default;
             nint __retval = default;
             try
             {
-                __versionkey = global::ABI.Microsoft.Management.Deployment.PackageVersionId.CreateMarshaler2(versionkey);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__versionkey), &__retval));
+                __versionKey = global::ABI.Microsoft.Management.Deployment.PackageVersionId.CreateMarshaler2(versionKey);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__versionKey), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.Microsoft.Management.Deployment.PackageVersionInfo.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__versionkey);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__versionKey);
                 global::ABI.Microsoft.Management.Deployment.PackageVersionInfo.DisposeAbi(__retval);
             }
         }

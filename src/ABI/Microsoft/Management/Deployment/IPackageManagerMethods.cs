@@ -54,21 +54,21 @@ namespace ABI.Microsoft.Management.Deployment
             }
         }
 
-        public static unsafe global::Microsoft.Management.Deployment.PackageCatalogReference GetPackageCatalogByName(global::WinRT.IObjectReference _obj, string catalogname)
+        public static unsafe global::Microsoft.Management.Deployment.PackageCatalogReference GetPackageCatalogByName(global::WinRT.IObjectReference _obj, string catalogName)
         {
             var ThisPtr = _obj.ThisPtr;
-            nint __catalogname = default;
+            nint __catalogName = default;
             nint __retval = default;
             try
             {
-                __catalogname = global::WinRT.MarshalString.FromManaged(catalogname);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[9](ThisPtr, __catalogname, &__retval));
+                __catalogName = global::WinRT.MarshalString.FromManaged(catalogName);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[9](ThisPtr, __catalogName, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.Microsoft.Management.Deployment.PackageCatalogReference.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalString.DisposeAbi(__catalogname);
+                global::WinRT.MarshalString.DisposeAbi(__catalogName);
                 global::ABI.Microsoft.Management.Deployment.PackageCatalogReference.DisposeAbi(__retval);
             }
         }
@@ -123,17 +123,17 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static global::System.Guid IID { get; } = new global::System.Guid("97836b07-3c72-507e-a46d-2f9a56e1ab0a");
 
-        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress> GetInstallProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo cataloginfo)
+        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress> GetInstallProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo catalogInfo)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __package = default;
-            global::WinRT.ObjectReferenceValue __cataloginfo = default;
+            global::WinRT.ObjectReferenceValue __catalogInfo = default;
             nint __retval = default;
             try
             {
                 __package = global::ABI.Microsoft.Management.Deployment.CatalogPackage.CreateMarshaler2(package);
-                __cataloginfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(cataloginfo);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__cataloginfo), &__retval));
+                __catalogInfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(catalogInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__catalogInfo), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_InstallResult__Microsoft_Management_Deployment_InstallProgress.EnsureInitialized();
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_AsyncOperationWithProgressCompletedHandler_2_Microsoft_Management_Deployment_InstallResult__Microsoft_Management_Deployment_InstallProgress.EnsureInitialized();
@@ -143,7 +143,7 @@ namespace ABI.Microsoft.Management.Deployment
             finally
             {
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__package);
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__cataloginfo);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__catalogInfo);
                 global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.InstallResult, global::Microsoft.Management.Deployment.InstallProgress>>.DisposeAbi(__retval);
             }
         }
@@ -204,17 +204,17 @@ namespace ABI.Microsoft.Management.Deployment
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress> GetUninstallProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo cataloginfo)
+        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress> GetUninstallProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo catalogInfo)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __package = default;
-            global::WinRT.ObjectReferenceValue __cataloginfo = default;
+            global::WinRT.ObjectReferenceValue __catalogInfo = default;
             nint __retval = default;
             try
             {
                 __package = global::ABI.Microsoft.Management.Deployment.CatalogPackage.CreateMarshaler2(package);
-                __cataloginfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(cataloginfo);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__cataloginfo), &__retval));
+                __catalogInfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(catalogInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__catalogInfo), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_UninstallResult__Microsoft_Management_Deployment_UninstallProgress.EnsureInitialized();
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_AsyncOperationWithProgressCompletedHandler_2_Microsoft_Management_Deployment_UninstallResult__Microsoft_Management_Deployment_UninstallProgress.EnsureInitialized();
@@ -224,7 +224,7 @@ namespace ABI.Microsoft.Management.Deployment
             finally
             {
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__package);
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__cataloginfo);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__catalogInfo);
                 global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.UninstallResult, global::Microsoft.Management.Deployment.UninstallProgress>>.DisposeAbi(__retval);
             }
         }
@@ -260,17 +260,17 @@ namespace ABI.Microsoft.Management.Deployment
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress> GetDownloadProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo cataloginfo)
+        public static unsafe global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress> GetDownloadProgress(global::WinRT.IObjectReference _obj, global::Microsoft.Management.Deployment.CatalogPackage package, global::Microsoft.Management.Deployment.PackageCatalogInfo catalogInfo)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __package = default;
-            global::WinRT.ObjectReferenceValue __cataloginfo = default;
+            global::WinRT.ObjectReferenceValue __catalogInfo = default;
             nint __retval = default;
             try
             {
                 __package = global::ABI.Microsoft.Management.Deployment.CatalogPackage.CreateMarshaler2(package);
-                __cataloginfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(cataloginfo);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__cataloginfo), &__retval));
+                __catalogInfo = global::ABI.Microsoft.Management.Deployment.PackageCatalogInfo.CreateMarshaler2(catalogInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__package), global::WinRT.MarshalInspectable<object>.GetAbi(__catalogInfo), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperationWithProgress_2_Microsoft_Management_Deployment_DownloadResult__Microsoft_Management_Deployment_PackageDownloadProgress.EnsureInitialized();
                 _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_AsyncOperationWithProgressCompletedHandler_2_Microsoft_Management_Deployment_DownloadResult__Microsoft_Management_Deployment_PackageDownloadProgress.EnsureInitialized();
@@ -280,7 +280,7 @@ namespace ABI.Microsoft.Management.Deployment
             finally
             {
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__package);
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__cataloginfo);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__catalogInfo);
                 global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperationWithProgress<global::Microsoft.Management.Deployment.DownloadResult, global::Microsoft.Management.Deployment.PackageDownloadProgress>>.DisposeAbi(__retval);
             }
         }

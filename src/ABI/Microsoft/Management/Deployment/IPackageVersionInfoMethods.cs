@@ -141,21 +141,21 @@ namespace ABI.Microsoft.Management.Deployment
     {
         public static global::System.Guid IID { get; } = new global::System.Guid("69be5693-63b7-52d5-a66d-c3fc132c1c9b");
 
-        public static unsafe global::Microsoft.Management.Deployment.CompareResult CompareToVersion(global::WinRT.IObjectReference _obj, string versionstring)
+        public static unsafe global::Microsoft.Management.Deployment.CompareResult CompareToVersion(global::WinRT.IObjectReference _obj, string versionString)
         {
             var ThisPtr = _obj.ThisPtr;
-            nint __versionstring = default;
+            nint __versionString = default;
             global::Microsoft.Management.Deployment.CompareResult __retval = default;
             try
             {
-                __versionstring = global::WinRT.MarshalString.FromManaged(versionstring);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Management.Deployment.CompareResult*, int>**)ThisPtr)[6](ThisPtr, __versionstring, &__retval));
+                __versionString = global::WinRT.MarshalString.FromManaged(versionString);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Management.Deployment.CompareResult*, int>**)ThisPtr)[6](ThisPtr, __versionString, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return __retval;
             }
             finally
             {
-                global::WinRT.MarshalString.DisposeAbi(__versionstring);
+                global::WinRT.MarshalString.DisposeAbi(__versionString);
             }
         }
     }
@@ -221,21 +221,21 @@ namespace ABI.Microsoft.Management.Deployment
             }
         }
 
-        public static unsafe global::Microsoft.Management.Deployment.CatalogPackageMetadata GetCatalogPackageMetadata(global::WinRT.IObjectReference _obj, string preferredlocale)
+        public static unsafe global::Microsoft.Management.Deployment.CatalogPackageMetadata GetCatalogPackageMetadata(global::WinRT.IObjectReference _obj, string preferredLocale)
         {
             var ThisPtr = _obj.ThisPtr;
-            nint __preferredlocale = default;
+            nint __preferredLocale = default;
             nint __retval = default;
             try
             {
-                __preferredlocale = global::WinRT.MarshalString.FromManaged(preferredlocale);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[7](ThisPtr, __preferredlocale, &__retval));
+                __preferredLocale = global::WinRT.MarshalString.FromManaged(preferredLocale);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[7](ThisPtr, __preferredLocale, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::ABI.Microsoft.Management.Deployment.CatalogPackageMetadata.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalString.DisposeAbi(__preferredlocale);
+                global::WinRT.MarshalString.DisposeAbi(__preferredLocale);
                 global::ABI.Microsoft.Management.Deployment.CatalogPackageMetadata.DisposeAbi(__retval);
             }
         }
