@@ -6,7 +6,7 @@ using Xunit;
 
 namespace winrt_com.Tests
 {
-    // Job 2: listing, picking, combining and connecting package catalogs.
+    // Listing, picking, combining and connecting package catalogs.
     public class CatalogTests
     {
         [Fact]

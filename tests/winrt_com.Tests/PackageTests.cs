@@ -4,7 +4,7 @@ using Xunit;
 
 namespace winrt_com.Tests
 {
-    // Job 4: reading a package's versions, metadata and installers.
+    // Reading a package's versions, metadata and installers.
     public class PackageTests
     {
         static CatalogPackage Notes() => StandIn.Find(StandIn.Manager(), "winget", "Contoso.Notes");

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace winrt_com.Tests
 {
-    // Job 1: the program lists the installed packages, started as a user does, with the stand-in's startup hook.
+    // The program lists the installed packages, started as a user does, with the stand-in's startup hook.
     public class ProgramTests
     {
         const string Catalog = @"{ ""catalogs"": [

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace winrt_com.Tests
 {
-    // Job 3: searching a catalog with selectors, filters and a result limit.
+    // Searching a catalog with selectors, filters and a result limit.
     public class SearchTests
     {
         static PackageCatalog Winget() => StandIn.Connect(StandIn.Manager().GetPackageCatalogByName("winget"));

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace winrt_com.Tests
 {
-    // Job 9: checking a package's installed status; job 10: setting the caller's identifiers and settings.
+    // Checking a package's installed status; setting the caller's identifiers and settings.
     public class StatusAndSettingsTests
     {
         static CatalogPackage Installed(string location) => StandIn.Find(StandIn.Manager(@"{ ""catalogs"": [ { ""name"": ""winget"", ""packages"": [
