@@ -1,5 +1,5 @@
 // Stand-in for the Windows Package Manager COM server, for running on Linux: the server's COM
-// interfaces (IIDs and vtable slot order of ../../../shared/winget-abi.txt), declared for .NET's COM
+// interfaces (the IIDs and vtable slot order of the Windows Package Manager COM API), declared for .NET's COM
 // source generator. Strings are HSTRINGs (nint), bool is one byte, DateTime and TimeSpan are ticks,
 // collections and async operations are interface pointers made by WinRT.Runtime (nint).
 using System.Runtime.InteropServices;
